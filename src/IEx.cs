@@ -13,4 +13,10 @@ namespace Brironix.ERPAnalyser.Probe
 
         public string Description { get; set; }
     }
+
+    public class IExData
+    {
+        [XmlElement]
+        public IEx[] iexDataRow { get; set; }
+    }
 }

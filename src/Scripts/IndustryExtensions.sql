@@ -1,0 +1,2 @@
+SELECT xmlelement(name "IExData", xmlagg(xmlelement(name "iexDataRow", xmlforest("Name", "Description"))))
+FROM "IndustryExtension";
