@@ -22,8 +22,7 @@ namespace Brironix.ERPAnalyser.Probe
                 {
                     foreach (IEx iex in dataRows.iexDataRow)
                     {
-                        IndustryExtension instance = new IndustryExtension { Name = iex.Name, Description = iex.Description };
-                        list.Add(instance);
+                        list.Add(new IndustryExtension { Name = iex.Name, Description = iex.Description });
                     }
                 }
 
